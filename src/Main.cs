@@ -19,7 +19,7 @@ namespace Web_Checker
 
       public bool WriteAccess;
 
-      public bool createwindow;
+      public bool createwindow = true;
       public bool endcheck;
 
       public int listcnt;
