@@ -228,10 +228,8 @@ namespace Web_Checker
 
         NewWatch nw = new NewWatch();
             nw.mainNW = this;
-            if (nw.ShowDialog() == DialogResult.OK)
-            {
-                nw.Dispose();
-            }
+            nw.ShowDialog();
+            nw.Dispose();
             hyouzi();
         }
 
@@ -287,7 +285,9 @@ namespace Web_Checker
       //バージョン情報処理
       private void webCheckerのバージョン情報ToolStripMenuItem_Click(object sender, EventArgs e)
       {
-        string ver = "";
+        string ver = Application.ProductVersion;
+        // CurrentDeployment exists only for a ClickOnce install; otherwise the assembly's version is shown.
+        if (System.Deployment.Application.ApplicationDeployment.IsNetworkDeployed)
         ver = System.Deployment.Application.ApplicationDeployment.CurrentDeployment.CurrentVersion.ToString();
 
         MessageBox.Show("製品情報\n\n製品名：Example Soft.  WebChecker\nVersion：" + ver + "\nCopyright (C) 2010 Example Soft Corporation\n\n説明：本アプリケーションは、Webページの監視\nWebページ内文字列検索を目的としています\n悪戯などの悪質な使用はしないでください",
@@ -494,8 +494,7 @@ namespace Web_Checker
     //HITウィンドウ表示
     public void newwindow(string[] str)
     {
-      // While createwindow is true the counter goes up on every call, even after the limit is
-      // reached and no window is shown.
+      // While createwindow is true the counter goes up for each window shown.
       if (createwindow)
       {
          if (FormCount < FormCountMax)
@@ -508,11 +507,12 @@ namespace Web_Checker
             hit.label2.Text = str[1];
             hit.richTextBox1.Text = str[2];
              hit.Show();
+             FormCount++;
          }
 
-          // The warning appears only once, when the count reaches the limit exactly, and then
+          // The warning appears once the count reaches the limit (or a lowered limit), and then
           // window creation is turned off.
-          if (++FormCount == FormCountMax)
+          if (FormCount >= FormCountMax)
          {
              toolStripLabel2.Text = FormCount.ToString();
 
@@ -526,11 +526,12 @@ namespace Web_Checker
       }
       else
       {
-         // A call made while creation is off shows nothing; it only turns creation back on once
-         // the count is below the limit.
+         // A call made while creation is off turns creation back on once the count is below the
+         // limit, and shows its window.
          if (FormCount < FormCountMax)
          {
             createwindow = true;
+            newwindow(str);
          }
       }
     }
@@ -614,8 +615,8 @@ namespace Web_Checker
       //データ復号化
         data = cry.Decryptstring(data, "ENCRYPTION_PASSWORD_PLACEHOLDER", "webchecker");
 
-        // An empty result after decryption clears the table and leaves listcnt unchanged.
-        if (data == string.Empty) listView1.Items.Clear();
+        // An empty result after decryption clears the table and resets listcnt.
+        if (data == string.Empty) { listView1.Items.Clear(); listcnt = 0; }
         else
         {
             //行ごとにパース

@@ -112,6 +112,31 @@ namespace Web_Checker.Tests
             hits = Hits();
             Assert.AreEqual(2, hits.Count);
             Assert.AreEqual("タイトル4", hits[1].Text);
+
+            // The limit raised while creation is off: the next hit still opens its window.
+            m.FormCountMax = 3;
+            OnOpen("MessageBoxForm", f => f.Close());
+            m.newwindow(new string[] { "タイトル5", "URL5", "本文5", "日時5" });
+            Assert.AreEqual(3, Hits().Count);
+        }
+
+        [Test]
+        public void VersionInfoOpensWithoutAnInstall()
+        {
+            string manifest = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Web_Checker.application");
+            File.Move(manifest, manifest + ".off");
+            try
+            {
+                Main m = StartMain();
+                bool shown = false;
+                OnOpen("MessageBoxForm", f => { shown = true; f.Close(); });
+                Click(m, "webCheckerのバージョン情報ToolStripMenuItem");
+                Assert.IsTrue(shown);
+            }
+            finally
+            {
+                File.Move(manifest + ".off", manifest);
+            }
         }
 
         private static List<Hitform> Hits()
