@@ -405,18 +405,18 @@ namespace Web_Checker
             
             //時間間隔 6要素
 
-            int SaveChaeck = Convert.ToInt32(packsline[5]);
+            int interval = Convert.ToInt32(packsline[5]);
             // The checks below run from minute to day, so the largest unit that divides evenly
             // wins. Example: 90 gives "90秒毎", 120 gives "2分毎", 7200 gives "2時間毎", 86400 gives
             // "1日毎".
-            int daysave=SaveChaeck % 86400;
-            int hoursave=SaveChaeck % 3600;
-            int minsave=SaveChaeck % 60;
-            stritem[4] = SaveChaeck + "秒毎";
+            int dayRemainder=interval % 86400;
+            int hourRemainder=interval % 3600;
+            int minuteRemainder=interval % 60;
+            stritem[4] = interval + "秒毎";
 
-            if(minsave==0){stritem[4] = (SaveChaeck /60)+ "分毎";}
-            if (hoursave == 0) { stritem[4] = (SaveChaeck / 3600) + "時間毎"; }
-            if (daysave == 0) { stritem[4] = (SaveChaeck / 86400) + "日毎"; }
+            if(minuteRemainder==0){stritem[4] = (interval /60)+ "分毎";}
+            if (hourRemainder == 0) { stritem[4] = (interval / 3600) + "時間毎"; }
+            if (dayRemainder == 0) { stritem[4] = (interval / 86400) + "日毎"; }
 
             stritem[5] = packsline[6];
             stritem[6] = packsline[7];
@@ -650,15 +650,15 @@ namespace Web_Checker
 
             //時間間隔 6要素
 
-            int SaveChaeck = Convert.ToInt32(packsline[5]);
-            int daysave = SaveChaeck % 86400;
-            int hoursave = SaveChaeck % 3600;
-            int minsave = SaveChaeck % 60;
-            stritem[4] = SaveChaeck + "秒毎";
+            int interval = Convert.ToInt32(packsline[5]);
+            int dayRemainder = interval % 86400;
+            int hourRemainder = interval % 3600;
+            int minuteRemainder = interval % 60;
+            stritem[4] = interval + "秒毎";
 
-            if (minsave == 0) { stritem[4] = (SaveChaeck / 60) + "分毎"; }
-            if (hoursave == 0) { stritem[4] = (SaveChaeck / 3600) + "時間毎"; }
-            if (daysave == 0) { stritem[4] = (SaveChaeck / 86400) + "日毎"; }
+            if (minuteRemainder == 0) { stritem[4] = (interval / 60) + "分毎"; }
+            if (hourRemainder == 0) { stritem[4] = (interval / 3600) + "時間毎"; }
+            if (dayRemainder == 0) { stritem[4] = (interval / 86400) + "日毎"; }
 
             stritem[5] = packsline[6];
             stritem[6] = packsline[7];
