@@ -79,10 +79,9 @@ namespace Web_Checker
             
             {
                 //パスワードファイルが存在しない場合はパスワードを生成する
-          string enc = "";
           // The mail file is created only when it is missing, so a file that already exists is
           // never overwritten at startup.
-          enc = cry.EncryptString("webchecker", enc, "ENCRYPTION_PASSWORD_PLACEHOLDER");
+          string enc = cry.EncryptString("webchecker", "", "ENCRYPTION_PASSWORD_PLACEHOLDER");
 
           // Written in shift_jis, the same encoding used to read Check.dat and NewCheck.dat.
           StreamWriter w = new StreamWriter(Properties.Settings.Default.SaveDirectory + "\\Data\\MailAd.dat", false, System.Text.Encoding.GetEncoding("shift_jis"));
