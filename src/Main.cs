@@ -739,8 +739,8 @@ namespace Web_Checker
                 if (MessageBox.Show("アップデートの確認を行います\nよろしいですか？", "アプリケーション更新の確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
                     //アップデートの確認
-                    System.Deployment.Application.ApplicationDeployment arp = System.Deployment.Application.ApplicationDeployment.CurrentDeployment;
-                    if (arp.CheckForUpdate())
+                    System.Deployment.Application.ApplicationDeployment deployment = System.Deployment.Application.ApplicationDeployment.CurrentDeployment;
+                    if (deployment.CheckForUpdate())
                     {
                         //アップデートあり
                         version_up vu = new version_up();
